@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DemoApplication
+{
+    public partial class App : Application
+    {
+    }
+}
