@@ -11,7 +11,7 @@ namespace UntitledProject2
     {
         public Window5()
         {
-            // Builds the link label from the XAML and attaches its RequestNavigate handler.
+            // Builds the link label from the XAML and attaches its RequestNavigate and Click handlers.
             InitializeComponent();
         }
         private void LinkLabel_RequestNavigate(object sender,
