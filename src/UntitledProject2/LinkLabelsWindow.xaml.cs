@@ -7,9 +7,9 @@ namespace UntitledProject2
     /// <summary>
     /// Interaction logic for LinkLabelsWindow.xaml
     /// </summary>
-    public partial class Window5 : NavigationWindow
+    public partial class LinkLabelsWindow : NavigationWindow
     {
-        public Window5()
+        public LinkLabelsWindow()
         {
             // Builds the link label from the XAML and attaches its RequestNavigate and Click handlers.
             InitializeComponent();
